@@ -117,6 +117,7 @@ namespace QuaraTix.Util.UI
                         txtStartPrice.Text, txtGSTstartPrice.Text, txtStartPriceNew.Text, txtGSTstartPriceNew.Text,
                         dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                     // Re-runs the fetch after the dialog closes so the grid shows whatever the
                     // preview screen changed; it goes through the button so the same path as F2 is
                     // used.

@@ -114,9 +114,9 @@ namespace QuaraTix.Util.UI
                     if (!string.IsNullOrWhiteSpace(txtGSTendPriceNew.Text))
                         gst_Total = Convert.ToDecimal(txtGSTendPriceNew.Text);
 
-                    // Rows are rewritten in place in the field dt, so these preview values are
-                    // exactly what UpdateGSTonServer later reads back from Dt.
-                    foreach (DataRow dr in dt.AsEnumerable())
+                    // Rows are rewritten in place in Dt, so these preview values are exactly what
+                    // UpdateGSTonServer later reads back from it.
+                    foreach (DataRow dr in Dt.AsEnumerable())
                     {
                         dr.SetField<decimal>("PriceEnd", endprice);
 
@@ -135,7 +135,7 @@ namespace QuaraTix.Util.UI
                     if (!string.IsNullOrWhiteSpace(txtGSTstartPriceNew.Text))
                         gst_Total = Convert.ToDecimal(txtGSTstartPriceNew.Text);
 
-                    foreach (DataRow dr in dt.AsEnumerable())
+                    foreach (DataRow dr in Dt.AsEnumerable())
                     {
                         // In start-price mode PriceEnd is cleared to DBNull so the row has only a
                         // lower bound; end-price mode leaves PriceStart untouched.
