@@ -47,7 +47,7 @@ namespace QuaraTix.Util.UI
             {
                 decimal startPrice = 0;
                 decimal endPrice = 0;
-                decimal afterGSTprice = 0;
+                decimal gst = 0;
                 // Blank boxes leave the value at 0 rather than failing; text such as "." passes
                 // key filtering but makes Convert.ToDecimal throw, which the catch below reports.
                 if (!string.IsNullOrWhiteSpace(txtStartPrice.Text))
@@ -60,14 +60,14 @@ namespace QuaraTix.Util.UI
                 if (radEnd.Checked)
                 {
                     if (!string.IsNullOrWhiteSpace(txtGSTendPrice.Text))
-                        afterGSTprice = Convert.ToDecimal(txtGSTendPrice.Text);
+                        gst = Convert.ToDecimal(txtGSTendPrice.Text);
                 }
                 else
                 {
                     if (!string.IsNullOrWhiteSpace(txtGSTstartPrice.Text))
-                        afterGSTprice = Convert.ToDecimal(txtGSTstartPrice.Text);
+                        gst = Convert.ToDecimal(txtGSTstartPrice.Text);
                 }
-                dgv.DataSource = Service.GetGSTonCategories(radEnd.Checked, startPrice, endPrice, afterGSTprice);
+                dgv.DataSource = Service.GetGSTonCategories(radEnd.Checked, startPrice, endPrice, gst);
                 FormatDgv();
             }
             catch (Exception ex)
@@ -133,14 +133,14 @@ namespace QuaraTix.Util.UI
 
         private void ValidateForAmount(object sender, KeyPressEventArgs e)
         {
-            TextBox localSender = sender as TextBox;
+            TextBox txt = sender as TextBox;
             if (char.IsControl(e.KeyChar))
                 return;
             // Only digits and one decimal point are accepted; control keys such as Backspace pass
             // through. Pasted text bypasses this check.
             if (!char.IsDigit(e.KeyChar) && e.KeyChar != '.')
                 e.Handled = true;
-            else if (e.KeyChar == '.' && localSender.Text.Contains("."))
+            else if (e.KeyChar == '.' && txt.Text.Contains("."))
                 e.Handled = true;
         }
 
