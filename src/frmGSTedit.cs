@@ -56,7 +56,7 @@ namespace QuaraTix.Util.UI
         /// GST, then the same four for the start price; isEndPriceEdit selects which slab is
         /// edited.
         /// </summary>
-        public frmGSTedit(bool isEndPriceEdit, string endPrice, string gst, string endPriceNew, string gst1, string startPrice, string gst2, string startPriceNew,string gst3, DataTable dt)
+        public frmGSTedit(bool isEndPriceEdit, string endPrice, string gstEndPrice, string endPriceNew, string gstEndPriceNew, string startPrice, string gstStartPrice, string startPriceNew,string gstStartPriceNew, DataTable dt)
         {
             InitializeComponent();
             // The mode is fixed for the life of the dialog; ControlVisibility then disables the
@@ -67,13 +67,13 @@ namespace QuaraTix.Util.UI
                 radStart.Checked = true;
 
             txtEndPrice.Text = endPrice;
-            txtGSTendPrice.Text = gst;
+            txtGSTendPrice.Text = gstEndPrice;
             txtEndPriceNew.Text = endPriceNew;
-            txtGSTendPriceNew.Text = gst1;
+            txtGSTendPriceNew.Text = gstEndPriceNew;
             txtStartPrice.Text = startPrice;
-            txtGSTstartPrice.Text = gst2;
+            txtGSTstartPrice.Text = gstStartPrice;
             txtStartPriceNew.Text = startPriceNew;
-            txtGSTstartPriceNew.Text = gst3;
+            txtGSTstartPriceNew.Text = gstStartPriceNew;
 
             // Merge copies the caller's rows into this form's own table, so the per-row edits in
             // BindDgv do not change the caller's table.
