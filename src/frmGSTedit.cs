@@ -204,20 +204,20 @@ namespace QuaraTix.Util.UI
                 int counter = 0;
                 decimal? startPrice = 0;
                 decimal? endPrice = 0;
-                decimal? startGST = 0;
-                decimal? endGST = 0;
+                decimal? cgst = 0;
+                decimal? sgst = 0;
                 decimal? gst_Total = 0;
-                decimal? endPriceNew = 0;
-                decimal? startPriceNew = 0;
+                decimal? currentEndPrice = 0;
+                decimal? currentStartPrice = 0;
                 decimal? gst = 0;
 
                 // These come from the current price boxes, not the "New" ones, and the current GST
                 // below depends on the mode; the new values reach the service only through the row
                 // fields. Current values: 1000, 5 or 12.
                 if (!string.IsNullOrWhiteSpace(txtEndPrice.Text))
-                    endPriceNew = Convert.ToDecimal(txtEndPrice.Text);
+                    currentEndPrice = Convert.ToDecimal(txtEndPrice.Text);
                 if (!string.IsNullOrWhiteSpace(txtStartPrice.Text))
-                    startPriceNew = Convert.ToDecimal(txtStartPrice.Text);
+                    currentStartPrice = Convert.ToDecimal(txtStartPrice.Text);
 
                 if (radEnd.Checked)
                 {
@@ -235,14 +235,14 @@ namespace QuaraTix.Util.UI
                     categoryId = Convert.ToInt32(dr["CategoryId"]);
                     startPrice = dr["PriceStart"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(dr["PriceStart"]);
                     endPrice = dr["PriceEnd"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(dr["PriceEnd"]);
-                    startGST = dr["CGST_Percent"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(dr["CGST_Percent"]);
-                    endGST = dr["SGST_Percent"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(dr["SGST_Percent"]);
+                    cgst = dr["CGST_Percent"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(dr["CGST_Percent"]);
+                    sgst = dr["SGST_Percent"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(dr["SGST_Percent"]);
                     gst_Total = dr["IGST_Percent"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(dr["IGST_Percent"]);
 
                     // Only a true return is counted; a false return skips the row silently, and an
                     // exception from any row jumps to the catch, so rows after it are not
                     // attempted and no count is shown.
-                    if (Service.UpdateGSTonCategory(categoryId, endPriceNew, startPriceNew, gst, startPrice, endPrice, startGST, endGST, gst_Total, radEnd.Checked))
+                    if (Service.UpdateGSTonCategory(categoryId, currentEndPrice, currentStartPrice, gst, startPrice, endPrice, cgst, sgst, gst_Total, radEnd.Checked))
                     {
                         counter = counter + 1;
                     }

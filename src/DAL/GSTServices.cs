@@ -57,7 +57,7 @@ namespace QuaraTix.Util.DAL
         /// current IGST %, and writes the new prices and percents to it; true when a slab was
         /// updated.
         /// </summary>
-        public bool UpdateGSTonCategory(int categoryId, decimal? endPrice, decimal? startPrice, decimal? gst,
+        public bool UpdateGSTonCategory(int categoryId, decimal? currentEndPrice, decimal? currentStartPrice, decimal? gst,
             decimal? priceStart, decimal? priceEnd, decimal? cgst, decimal? sgst, decimal? igst, bool isEndPrice)
         {
             string sql = "UPDATE \"CategoryGST\" SET \"PriceStart\" = @priceStart, \"PriceEnd\" = @priceEnd, " +
@@ -68,7 +68,7 @@ namespace QuaraTix.Util.DAL
             using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
             {
                 cmd.Parameters.Add("categoryId", NpgsqlDbType.Integer).Value = categoryId;
-                AddNumeric(cmd, "price", isEndPrice ? endPrice : startPrice);
+                AddNumeric(cmd, "price", isEndPrice ? currentEndPrice : currentStartPrice);
                 AddNumeric(cmd, "gst", gst);
                 AddNumeric(cmd, "priceStart", priceStart);
                 AddNumeric(cmd, "priceEnd", priceEnd);
